@@ -234,7 +234,7 @@ namespace QuadrupedSimulator
                     // relative working directory lets the tool find input.txt and setup.txt and
                     // write its output files next to them.
                     myProcess.StartInfo.UseShellExecute = false;
-                    myProcess.StartInfo.FileName = "Ode\\lib\\DebugDoubleDLL\\tool.exe";
+                    myProcess.StartInfo.FileName = Path.GetFullPath("Ode\\lib\\DebugDoubleDLL\\tool.exe");
                     myProcess.StartInfo.CreateNoWindow = true;
                     myProcess.StartInfo.WorkingDirectory = "Ode\\lib\\DebugDoubleDLL";
                     // The button text doubles as the run state, and the branch below is chosen by
@@ -590,11 +590,11 @@ namespace QuadrupedSimulator
             double res;
             for (int i = 0; i < (int)NumSegFront.Value; i++)
             {
-                // Only columns 1 to 3 are checked here. The remaining columns are not validated on
-                // edit.
-                for (int j = 1; j < 4; j++)
+                // Every column after the label is checked. A cell that Rows.Add has not filled yet
+                // is still null and is passed over.
+                for (int j = 1; j < TblFrontLeg.Columns.Count; j++)
                 {
-                    if (!double.TryParse(TblFrontLeg.Rows[i].Cells[j].Value.ToString(), out res))
+                    if (TblFrontLeg.Rows[i].Cells[j].Value != null && !double.TryParse(TblFrontLeg.Rows[i].Cells[j].Value.ToString(), out res))
                     {
                         MessageBox.Show("All of inputs sof Front Leg parametershould be numbers", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -607,9 +607,9 @@ namespace QuadrupedSimulator
             double res;
             for (int i = 0; i < (int)NumSegBack.Value; i++)
             {
-                for (int j = 1; j < 4; j++)
+                for (int j = 1; j < TblBackLeg.Columns.Count; j++)
                 {
-                    if (!double.TryParse(TblBackLeg.Rows[i].Cells[j].Value.ToString(), out res))
+                    if (TblBackLeg.Rows[i].Cells[j].Value != null && !double.TryParse(TblBackLeg.Rows[i].Cells[j].Value.ToString(), out res))
                     {
                         MessageBox.Show("All of inputs of Rear Leg parameters should be numbers", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -622,9 +622,9 @@ namespace QuadrupedSimulator
             double res;
             for (int i = 0; i < (int)NumSegSpine.Value; i++)
             {
-                for (int j = 1; j < 4; j++)
+                for (int j = 1; j < TblSpine.Columns.Count; j++)
                 {
-                    if (!double.TryParse(TblSpine.Rows[i].Cells[j].Value.ToString(), out res))
+                    if (TblSpine.Rows[i].Cells[j].Value != null && !double.TryParse(TblSpine.Rows[i].Cells[j].Value.ToString(), out res))
                     {
                         MessageBox.Show("All of inputs of Spine parameters should be numbers", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -795,6 +795,16 @@ namespace QuadrupedSimulator
 
                 }
             }
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this.Text, "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void ckckBxFrontTraj_CheckedChanged(object sender, EventArgs e)
