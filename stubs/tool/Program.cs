@@ -52,7 +52,7 @@ class Tool
         // Legs in the order front left, front right, rear left, rear right; diagonal pairs in phase.
         double[] phase = { 0, Math.PI, Math.PI, 0 };
         double[] x = new double[4], y = new double[4], angle = new double[4], rate = new double[4];
-        double[] inertia = new double[4], cpg = new double[4], normal = new double[4], tangential = new double[4];
+        double[] inertia = new double[4], legLength = new double[4], cpg = new double[4], normal = new double[4], tangential = new double[4];
         for (int i = 0; i < 4; i++)
         {
             x[i] = Math.Sqrt(mu) * Math.Cos(phase[i]);
@@ -64,6 +64,7 @@ class Tool
                 inertia[i] += SegmentMass(s) * (s[1] * s[1] / 12 + Math.Pow(reach + s[1] / 2, 2));
                 reach += s[1];
             }
+            legLength[i] = reach;
         }
 
         var cpgLines = new List<string>(); var robotLines = new List<string>();
@@ -94,7 +95,7 @@ class Tool
                 work += Math.Abs(torque * rate[i]) * Dt;
 
                 normal[i] = stance ? weight / inStance : 0;
-                double demand = stance ? torque / legs[i].Sum(s => s[1]) : 0;
+                double demand = stance ? torque / legLength[i] : 0;
                 tangential[i] = Math.Max(-friction * normal[i], Math.Min(friction * normal[i], demand));
                 if (stance)
                     sweep += (footBefore - Foot(legs[i], angle[i], Math.Sin)) * (demand == 0 ? 1 : tangential[i] / demand);
