@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using System.Diagnostics;
@@ -145,9 +146,9 @@ namespace QuadrupedSimulator
                                     // The last column holds the zero angle in degrees and is
                                     // written in radians, so 30 becomes about 0.5236. A cell that
                                     // fails to parse is written as 0.
-                                    double.TryParse(TblSpine.Rows[i].Cells[j].Value.ToString(), out temp);
+                                    double.TryParse(TblSpine.Rows[i].Cells[j].Value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out temp);
                                     temp *= (Math.PI / 180.0);
-                                    sw.Write((temp.ToString()) + ' ');
+                                    sw.Write((temp.ToString(CultureInfo.InvariantCulture)) + ' ');
                                 }
                                 else
                                     sw.Write((TblSpine.Rows[i].Cells[j].Value.ToString()) + ' ');
@@ -165,9 +166,9 @@ namespace QuadrupedSimulator
                                 if (j == TblFrontLeg.Columns.Count - 1)
                                 {
                                     double temp;
-                                    double.TryParse(TblFrontLeg.Rows[i].Cells[j].Value.ToString(), out temp);
+                                    double.TryParse(TblFrontLeg.Rows[i].Cells[j].Value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out temp);
                                     temp *= (Math.PI / 180.0);
-                                    sw.Write((temp.ToString()) + ' ');
+                                    sw.Write((temp.ToString(CultureInfo.InvariantCulture)) + ' ');
                                 }
                                 else
                                     sw.Write((TblFrontLeg.Rows[i].Cells[j].Value.ToString()) + ' ');
@@ -185,9 +186,9 @@ namespace QuadrupedSimulator
                                 if (j == TblBackLeg.Columns.Count - 1)
                                 {
                                     double temp;
-                                    double.TryParse(TblBackLeg.Rows[i].Cells[j].Value.ToString(), out temp);
+                                    double.TryParse(TblBackLeg.Rows[i].Cells[j].Value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out temp);
                                     temp *= (Math.PI / 180.0);
-                                    sw.Write((temp.ToString()) + ' ');
+                                    sw.Write((temp.ToString(CultureInfo.InvariantCulture)) + ' ');
                                 }
                                 else                                
                                     sw.Write((TblBackLeg.Rows[i].Cells[j].Value.ToString()) + ' ');
@@ -242,14 +243,19 @@ namespace QuadrupedSimulator
                     BtnStartSim.Text = "Wait";
                     myProcess.Start();
                     // WaitForExit blocks the UI thread until the tool ends, so the output files
-                    // read below come from the run that just finished.
+                    // read below come from the run that just finished. A tool that fails leaves
+                    // those of an earlier run, so its exit code ends the handler as a failed start
+                    // does.
                     myProcess.WaitForExit();
                     BtnStartSim.Text = "Start";
+                    if (myProcess.ExitCode != 0)
+                        throw new Exception("The simulator stopped with exit code " + myProcess.ExitCode + ".");
                 }
                 catch (Exception ex)
                 {
                     BtnStartSim.Text = "Start";
                     MessageBox.Show(ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
                 }
             }
             else if (BtnStartSim.Text == "Stop")
@@ -315,9 +321,9 @@ namespace QuadrupedSimulator
                             // other columns are ignored.
                             string[] parts = sr.ReadLine().Split(' ');
                             double res;
-                            double.TryParse(parts[0], out res);
+                            double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             F_CPG.Add(res);
-                            double.TryParse(parts[2], out res);
+                            double.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             R_CPG.Add(res);
                         }
                     }
@@ -336,9 +342,9 @@ namespace QuadrupedSimulator
                         {
                             string[] parts = sr.ReadLine().Split(' ');
                             double res;
-                            double.TryParse(parts[0], out res);
+                            double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             F_Real.Add(res);
-                            double.TryParse(parts[2], out res);
+                            double.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             R_Real.Add(res);
                         }
                     }
@@ -359,9 +365,9 @@ namespace QuadrupedSimulator
                             double res;
                             // Column 2 fills the ground reaction series and column 1 the
                             // tangential series, so the order is reversed relative to the file.
-                            double.TryParse(parts[2], out res);
+                            double.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             F_GRF_L.Add(res);
-                            double.TryParse(parts[1], out res);
+                            double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             F_GRF_T.Add(res);
                         }
                     }
@@ -380,9 +386,9 @@ namespace QuadrupedSimulator
                         {
                             string[] parts = sr.ReadLine().Split(' ');
                             double res;
-                            double.TryParse(parts[2], out res);
+                            double.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             R_GRF_L.Add(res);
-                            double.TryParse(parts[1], out res);
+                            double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             R_GRF_T.Add(res);
                         }
                     }
@@ -403,13 +409,13 @@ namespace QuadrupedSimulator
                             // Z and θ passed to ShowTime below.
                             string[] parts = sr.ReadLine().Split(' ');
                             double res;
-                            double.TryParse(parts[0], out res);
+                            double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             COMpos.Add(res);
-                            double.TryParse(parts[1], out res);
+                            double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             Xpos.Add(res);
-                            double.TryParse(parts[2], out res);
+                            double.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             Ypos.Add(res);
-                            double.TryParse(parts[3], out res);
+                            double.TryParse(parts[3], NumberStyles.Float, CultureInfo.InvariantCulture, out res);
                             Zpos.Add(res);
                         }
                     }
@@ -700,98 +706,101 @@ namespace QuadrupedSimulator
                 if (OpenDlgParam.ShowDialog() == DialogResult.OK)
                 {
                     string fileName = OpenDlgParam.FileName;
-                    StreamReader sr = new StreamReader(fileName);
+                    // The using closes the file also when a short file makes a read below fail.
+                    using (StreamReader sr = new StreamReader(fileName))
                     {
-                        string rateOfRow = sr.ReadLine();
-                        decimal rateOfRowDeci;
-                        decimal.TryParse(rateOfRow, out rateOfRowDeci);
-                        // The count is stepped one unit at a time so that each ValueChanged event
-                        // adds or removes a single table row.
-                        while(NumSegSpine.Value !=rateOfRowDeci)
                         {
-                            NumSegSpine.Value += (NumSegSpine.Value > rateOfRowDeci ? -1 : 1);
-                        }
-                        for (int i = 0; i < (int)NumSegSpine.Value; i++)
-                        {
-                            var parts = sr.ReadLine().Split(' ');
-                            for (int j = 1; j < TblSpine.Columns.Count; j++)
+                            string rateOfRow = sr.ReadLine();
+                            decimal rateOfRowDeci;
+                            decimal.TryParse(rateOfRow, out rateOfRowDeci);
+                            // The count is stepped one unit at a time so that each ValueChanged event
+                            // adds or removes a single table row.
+                            while(NumSegSpine.Value !=rateOfRowDeci)
                             {
-                                // parts[j-1] maps the first token of the line to column 1,
-                                // skipping the label column.
-                                TblSpine.Rows[i].Cells[j].Value = parts[j-1];
+                                NumSegSpine.Value += (NumSegSpine.Value > rateOfRowDeci ? -1 : 1);
+                            }
+                            for (int i = 0; i < (int)NumSegSpine.Value; i++)
+                            {
+                                var parts = sr.ReadLine().Split(' ');
+                                for (int j = 1; j < TblSpine.Columns.Count; j++)
+                                {
+                                    // parts[j-1] maps the first token of the line to column 1,
+                                    // skipping the label column.
+                                    TblSpine.Rows[i].Cells[j].Value = parts[j-1];
+                                }
                             }
                         }
-                    }
 
-                    {
-                        string rateOfRow = sr.ReadLine();
-                        decimal rateOfRowDeci;
-                        decimal.TryParse(rateOfRow, out rateOfRowDeci);
-                        while (NumSegFront.Value != rateOfRowDeci)
                         {
-                            NumSegFront.Value += (NumSegFront.Value > rateOfRowDeci ? -1 : 1);
-                        }
-                        for (int i = 0; i < (int)NumSegFront.Value; i++)
-                        {
-                            var parts = sr.ReadLine().Split(' ');
-                            for (int j = 1; j < TblFrontLeg.Columns.Count; j++)
+                            string rateOfRow = sr.ReadLine();
+                            decimal rateOfRowDeci;
+                            decimal.TryParse(rateOfRow, out rateOfRowDeci);
+                            while (NumSegFront.Value != rateOfRowDeci)
                             {
-                                TblFrontLeg.Rows[i].Cells[j].Value = parts[j - 1];
+                                NumSegFront.Value += (NumSegFront.Value > rateOfRowDeci ? -1 : 1);
+                            }
+                            for (int i = 0; i < (int)NumSegFront.Value; i++)
+                            {
+                                var parts = sr.ReadLine().Split(' ');
+                                for (int j = 1; j < TblFrontLeg.Columns.Count; j++)
+                                {
+                                    TblFrontLeg.Rows[i].Cells[j].Value = parts[j - 1];
+                                }
                             }
                         }
-                    }
-                    {
-                        string rateOfRow = sr.ReadLine();
-                        decimal rateOfRowDeci;
-                        decimal.TryParse(rateOfRow, out rateOfRowDeci);
-                        while (NumSegBack.Value != rateOfRowDeci)
                         {
-                            NumSegBack.Value += (NumSegBack.Value > rateOfRowDeci ?  -1 : 1);
-                        }
-                        for (int i = 0; i < (int)NumSegBack.Value; i++)
-                        {
-                            var parts = sr.ReadLine().Split(' ');
-                            for (int j = 1; j < TblBackLeg.Columns.Count; j++)
+                            string rateOfRow = sr.ReadLine();
+                            decimal rateOfRowDeci;
+                            decimal.TryParse(rateOfRow, out rateOfRowDeci);
+                            while (NumSegBack.Value != rateOfRowDeci)
                             {
-                                TblBackLeg.Rows[i].Cells[j].Value = parts[j - 1];
+                                NumSegBack.Value += (NumSegBack.Value > rateOfRowDeci ?  -1 : 1);
+                            }
+                            for (int i = 0; i < (int)NumSegBack.Value; i++)
+                            {
+                                var parts = sr.ReadLine().Split(' ');
+                                for (int j = 1; j < TblBackLeg.Columns.Count; j++)
+                                {
+                                    TblBackLeg.Rows[i].Cells[j].Value = parts[j - 1];
+                                }
                             }
                         }
-                    }
 
-                    {
-                        // The lines after the tables must appear in the same order that the save
-                        // handler writes them.
-                        string rateOfRow = sr.ReadLine();
-                        var parts = rateOfRow.Split(' ');
-                        txtCPGmu.Text = parts[0];
-                        txtCPGWswing.Text = parts[1];
-                        txtCPGWstance2Wswing.Text = parts[2];
+                        {
+                            // The lines after the tables must appear in the same order that the save
+                            // handler writes them.
+                            string rateOfRow = sr.ReadLine();
+                            var parts = rateOfRow.Split(' ');
+                            txtCPGmu.Text = parts[0];
+                            txtCPGWswing.Text = parts[1];
+                            txtCPGWstance2Wswing.Text = parts[2];
 
 
-                        rateOfRow = sr.ReadLine();
-                        parts = rateOfRow.Split(' ');
-                        txtCPGb.Text = parts[0];
-                        txtCPGF.Text = parts[1];
-                        txtCPGAlpha.Text = parts[2];
-                        txtCPGBeta.Text = parts[3];
-                        txtCPGPgain.Text = parts[4];
+                            rateOfRow = sr.ReadLine();
+                            parts = rateOfRow.Split(' ');
+                            txtCPGb.Text = parts[0];
+                            txtCPGF.Text = parts[1];
+                            txtCPGAlpha.Text = parts[2];
+                            txtCPGBeta.Text = parts[3];
+                            txtCPGPgain.Text = parts[4];
 
                         
-                        rateOfRow = sr.ReadLine();
-                        txtEnvG.Text = rateOfRow;
-                        rateOfRow = sr.ReadLine();
-                        txtDamping.Text = rateOfRow;
+                            rateOfRow = sr.ReadLine();
+                            txtEnvG.Text = rateOfRow;
+                            rateOfRow = sr.ReadLine();
+                            txtDamping.Text = rateOfRow;
                         
 
-                        rateOfRow = sr.ReadLine();
-                        parts = rateOfRow.Split(' ');
-                        txtEnvMue.Text  = parts[0];
-                        txtEnvMue2.Text = parts[1];
-                        txtEnverp.Text  = parts[2];
-                        txtEnvcfm.Text  = parts[3];                       
+                            rateOfRow = sr.ReadLine();
+                            parts = rateOfRow.Split(' ');
+                            txtEnvMue.Text  = parts[0];
+                            txtEnvMue2.Text = parts[1];
+                            txtEnverp.Text  = parts[2];
+                            txtEnvcfm.Text  = parts[3];                       
 
+                        }
+                        sr.Close();
                     }
-                    sr.Close();
 
                 }
             }

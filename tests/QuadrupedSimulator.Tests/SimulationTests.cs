@@ -57,6 +57,59 @@ namespace QuadrupedSimulator.Tests
         }
 
         [Fact]
+        public void FailedRunWarnsAndShowsNoResults()
+        {
+            // An earlier run leaves its results behind.
+            using (Form1 form = Ui.OpenForm())
+                Start(form);
+
+            string simulator = Path.Combine("Ode", "lib", "DebugDoubleDLL", "tool.exe");
+            using (Form1 form = Ui.OpenForm())
+            {
+                var button = Ui.Find<Button>(form, "BtnStartSim");
+                var cost = Ui.Find<TextBox>(form, "txtResCost");
+                DataGridViewCell length = Ui.Find<DataGridView>(form, "TblSpine").Rows[0].Cells[1];
+                Ui.Messages(() => length.Value = "0.5 m");
+
+                // The simulator cannot read its input and stops with an error.
+                Assert.Contains("exit code", Ui.Messages(() => button.PerformClick()).Single());
+                Assert.Equal("0", cost.Text);
+
+                // The simulator is missing, and so are the results of any earlier run.
+                length.Value = "0.5";
+                File.Delete(Path.Combine("Ode", "lib", "DebugDoubleDLL", "outputParams.txt"));
+                File.Move(simulator, simulator + ".away");
+                try
+                {
+                    Assert.Single(Ui.Messages(() => button.PerformClick()));
+                    Assert.Equal("0", cost.Text);
+                    Assert.False(Ui.Field<PlotWin>(form, "GRFPlot").Visible);
+                }
+                finally { File.Move(simulator + ".away", simulator); }
+            }
+        }
+
+        [Fact]
+        public void StartUsesDecimalPointsWhateverTheCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (Form1 form = Ui.OpenForm())
+                {
+                    Start(form);
+                    Assert.Equal(Math.PI / 6, double.Parse(SimulatorFile("input.txt")[3].Split(' ')[4], CultureInfo.InvariantCulture), 12);
+
+                    double[] grf = SimulatorFile("GRF-FrontRight.txt").Select(line => double.Parse(line.Split(' ')[2], CultureInfo.InvariantCulture)).ToArray();
+                    CurveItem curve = Ui.Field<PlotWin>(form, "GRFPlot").Controls.OfType<ZedGraphControl>().Single().GraphPane.CurveList[0];
+                    Assert.Equal(grf, Enumerable.Range(0, curve.Points.Count).Select(i => curve.Points[i].Y));
+                }
+            }
+            finally { CultureInfo.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void DrawingBoxesShowAndHidePlots()
         {
             using (Form1 form = Ui.OpenForm())
