@@ -627,7 +627,7 @@ namespace QuadrupedSimulator
             this.BtnStartSim.TabIndex = 4;
             this.BtnStartSim.Text = "Start";
             this.BtnStartSim.UseVisualStyleBackColor = true;
-            this.BtnStartSim.Click += new System.EventHandler(this.button1_Click);
+            this.BtnStartSim.Click += new System.EventHandler(this.BtnStartSim_Click);
             // 
             // groupBox1
             // 

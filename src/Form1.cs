@@ -122,7 +122,7 @@ namespace QuadrupedSimulator
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void BtnStartSim_Click(object sender, EventArgs e)
         {
             {
                 using (var fs = new FileStream("Ode\\lib\\DebugDoubleDLL\\input.txt", FileMode.Create, FileAccess.Write))
