@@ -31,7 +31,7 @@ namespace QuadrupedSimulator
             this.lblEnvErp = new System.Windows.Forms.Label();
             this.lblEnvMu = new System.Windows.Forms.Label();
             this.txtEnvG = new System.Windows.Forms.TextBox();
-            this.lblEnvCPG = new System.Windows.Forms.Label();
+            this.lblEnvG = new System.Windows.Forms.Label();
             this.tbpgLegParam = new System.Windows.Forms.TabPage();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.TblSpine = new System.Windows.Forms.DataGridView();
@@ -132,7 +132,7 @@ namespace QuadrupedSimulator
             this.tbpgEnvParam.Controls.Add(this.lblEnvErp);
             this.tbpgEnvParam.Controls.Add(this.lblEnvMu);
             this.tbpgEnvParam.Controls.Add(this.txtEnvG);
-            this.tbpgEnvParam.Controls.Add(this.lblEnvCPG);
+            this.tbpgEnvParam.Controls.Add(this.lblEnvG);
             this.tbpgEnvParam.Location = new System.Drawing.Point(4, 22);
             this.tbpgEnvParam.Name = "tbpgEnvParam";
             this.tbpgEnvParam.Padding = new System.Windows.Forms.Padding(3);
@@ -252,14 +252,14 @@ namespace QuadrupedSimulator
             this.txtEnvG.Text = "-9.8";
             this.txtEnvG.TextChanged += new System.EventHandler(this.txt_TextChanged);
             // 
-            // lblEnvCPG
+            // lblEnvG
             // 
-            this.lblEnvCPG.AutoSize = true;
-            this.lblEnvCPG.Location = new System.Drawing.Point(25, 37);
-            this.lblEnvCPG.Name = "lblEnvCPG";
-            this.lblEnvCPG.Size = new System.Drawing.Size(13, 13);
-            this.lblEnvCPG.TabIndex = 2;
-            this.lblEnvCPG.Text = "g";
+            this.lblEnvG.AutoSize = true;
+            this.lblEnvG.Location = new System.Drawing.Point(25, 37);
+            this.lblEnvG.Name = "lblEnvG";
+            this.lblEnvG.Size = new System.Drawing.Size(13, 13);
+            this.lblEnvG.TabIndex = 2;
+            this.lblEnvG.Text = "g";
             // 
             // tbpgLegParam
             // 
@@ -953,7 +953,7 @@ namespace QuadrupedSimulator
         private System.Windows.Forms.TextBox txtCPGmu;
         private System.Windows.Forms.Label lblCPGMu;
         private System.Windows.Forms.TextBox txtEnvG;
-        private System.Windows.Forms.Label lblEnvCPG;
+        private System.Windows.Forms.Label lblEnvG;
         private System.Windows.Forms.TextBox txtCPGWstance2Wswing;
         private System.Windows.Forms.Label lblCPG_Wstance2Wswing;
         private System.Windows.Forms.TextBox txtCPGWswing;
