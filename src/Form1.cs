@@ -273,17 +273,17 @@ namespace QuadrupedSimulator
                     {
                         // outputParams.txt is read line by line as cost, speed, simulation time,
                         // then distance. A missing line leaves that box empty.
-                        string star = sr.ReadLine();
-                        txtResCost.Text = star;
+                        string line = sr.ReadLine();
+                        txtResCost.Text = line;
 
-                        star = sr.ReadLine();
-                        txtResSpeed.Text = star;
+                        line = sr.ReadLine();
+                        txtResSpeed.Text = line;
 
-                        star = sr.ReadLine();
-                        txtResTimeSim.Text = star;
+                        line = sr.ReadLine();
+                        txtResTimeSim.Text = line;
 
-                        star = sr.ReadLine();
-                        txtResDistance.Text = star;
+                        line = sr.ReadLine();
+                        txtResDistance.Text = line;
                     }
                 }
                 catch (Exception ex) { }
@@ -425,7 +425,7 @@ namespace QuadrupedSimulator
 
 
             //set Time
-            int Seg = 4;
+            int plotRows = 4;
             // The time axis is the sample index, not seconds, and its length comes from the CPG
             // file alone. For example, 500 CPG lines give the values 0 to 499.
             double[] time = new double[F_CPG.Count()];
@@ -440,15 +440,15 @@ namespace QuadrupedSimulator
                     Rectangle rect = Screen.PrimaryScreen.WorkingArea;
 
                     {
-                        // The plots stack to the right of the main form in Seg rows, each a
+                        // The plots stack to the right of the main form in plotRows rows, each a
                         // quarter of the form height. A 708 px tall form gives rows 177 px high at
                         // offsets 0, 177, 354 and 531.
-                        Point Posi = new Point(Location.X + this.Width, Location.Y + (0 * this.Height / Seg));
+                        Point Posi = new Point(Location.X + this.Width, Location.Y + (0 * this.Height / plotRows));
                         FrontTrajectoryPlot.SetTitle("Front Leg");
                         FrontTrajectoryPlot.SetPosition(Posi);
                         // The width fills the working area to the right of the form, minus a 20 px
                         // margin.
-                        FrontTrajectoryPlot.SetSize((rect.Width - 20) - this.Width, this.Height / Seg);
+                        FrontTrajectoryPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
                         FrontTrajectoryPlot.ShowTime("Front Leg", time, F_CPG.ToArray<double>(), F_Real.ToArray<double>(), "CPG", "Real");
                         if (ckckBxFrontTraj.Checked)
                             FrontTrajectoryPlot.Show();
@@ -457,10 +457,10 @@ namespace QuadrupedSimulator
                     }
 
                     {
-                        Point Posi = new Point(Location.X + this.Width, Location.Y + (1 * this.Height / Seg));
+                        Point Posi = new Point(Location.X + this.Width, Location.Y + (1 * this.Height / plotRows));
                         RearTrajectoryPlot.SetTitle("Rear Leg");
                         RearTrajectoryPlot.SetPosition(Posi);
-                        RearTrajectoryPlot.SetSize((rect.Width - 20) - this.Width, this.Height / Seg);
+                        RearTrajectoryPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
                         RearTrajectoryPlot.ShowTime("Rear Leg", time, R_CPG.ToArray<double>(), R_Real.ToArray<double>(), "CPG", "Real");
                         if (ckckBxRearTraj.Checked)
                             RearTrajectoryPlot.Show();
@@ -472,10 +472,10 @@ namespace QuadrupedSimulator
                     {
                         //Ground reaction force
                         {
-                            Point Posi = new Point(Location.X + this.Width, Location.Y + (2 * this.Height / Seg));
+                            Point Posi = new Point(Location.X + this.Width, Location.Y + (2 * this.Height / plotRows));
                             GRFPlot.SetTitle("GRF");
                             GRFPlot.SetPosition(Posi);
-                            GRFPlot.SetSize((rect.Width - 20) - this.Width, this.Height / Seg);
+                            GRFPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
                             GRFPlot.ShowTime("GRF", time, F_GRF_L.ToArray<double>(), R_GRF_L.ToArray<double>(), "Front", "Rear");
                             if (ckckBxGRFLeg.Checked)
                                 GRFPlot.Show();
@@ -487,10 +487,10 @@ namespace QuadrupedSimulator
                         {
                             // The tangential plot shares the ground reaction row and is shifted
                             // left by the width of the ground reaction plot.
-                            Point Posi1 = new Point(Location.X + this.Width - GRFPlot.Width, Location.Y + (2 * this.Height / Seg));
+                            Point Posi1 = new Point(Location.X + this.Width - GRFPlot.Width, Location.Y + (2 * this.Height / plotRows));
                             TanjForcePlot.SetTitle("Tangential Force");
                             TanjForcePlot.SetPosition(Posi1);
-                            TanjForcePlot.SetSize((rect.Width - 20) - this.Width, this.Height / Seg);
+                            TanjForcePlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
                             TanjForcePlot.ShowTime("Tangentioal Force", time, F_GRF_T.ToArray<double>(), R_GRF_T.ToArray<double>(), "Front", "Rear");
                             if (chkkBxTangFprce.Checked)
                                 TanjForcePlot.Show();
@@ -503,10 +503,10 @@ namespace QuadrupedSimulator
 
                     // Center of mass position
                     {
-                        Point Posi = new Point(Location.X + this.Width, Location.Y + (3 * this.Height / Seg));
+                        Point Posi = new Point(Location.X + this.Width, Location.Y + (3 * this.Height / plotRows));
                         CoMPositionPlot.SetTitle("Center Of Mass Position");
                         CoMPositionPlot.SetPosition(Posi);
-                        CoMPositionPlot.SetSize((rect.Width - 20) - this.Width, this.Height / Seg);
+                        CoMPositionPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
                         CoMPositionPlot.ShowTime("Center Of Mass Position", time, COMpos.ToArray<double>(), Xpos.ToArray<double>(), Ypos.ToArray<double>(), Zpos.ToArray<double>(), "X (m)", "Y (m)", "Z (m)", "θ (rad)");
                         if (ckckBxComPos.Checked)
                             CoMPositionPlot.Show();
@@ -710,14 +710,14 @@ namespace QuadrupedSimulator
                     using (StreamReader sr = new StreamReader(fileName))
                     {
                         {
-                            string rateOfRow = sr.ReadLine();
-                            decimal rateOfRowDeci;
-                            decimal.TryParse(rateOfRow, out rateOfRowDeci);
+                            string line = sr.ReadLine();
+                            decimal segmentCount;
+                            decimal.TryParse(line, out segmentCount);
                             // The count is stepped one unit at a time so that each ValueChanged event
                             // adds or removes a single table row.
-                            while(NumSegSpine.Value !=rateOfRowDeci)
+                            while(NumSegSpine.Value !=segmentCount)
                             {
-                                NumSegSpine.Value += (NumSegSpine.Value > rateOfRowDeci ? -1 : 1);
+                                NumSegSpine.Value += (NumSegSpine.Value > segmentCount ? -1 : 1);
                             }
                             for (int i = 0; i < (int)NumSegSpine.Value; i++)
                             {
@@ -732,12 +732,12 @@ namespace QuadrupedSimulator
                         }
 
                         {
-                            string rateOfRow = sr.ReadLine();
-                            decimal rateOfRowDeci;
-                            decimal.TryParse(rateOfRow, out rateOfRowDeci);
-                            while (NumSegFront.Value != rateOfRowDeci)
+                            string line = sr.ReadLine();
+                            decimal segmentCount;
+                            decimal.TryParse(line, out segmentCount);
+                            while (NumSegFront.Value != segmentCount)
                             {
-                                NumSegFront.Value += (NumSegFront.Value > rateOfRowDeci ? -1 : 1);
+                                NumSegFront.Value += (NumSegFront.Value > segmentCount ? -1 : 1);
                             }
                             for (int i = 0; i < (int)NumSegFront.Value; i++)
                             {
@@ -749,12 +749,12 @@ namespace QuadrupedSimulator
                             }
                         }
                         {
-                            string rateOfRow = sr.ReadLine();
-                            decimal rateOfRowDeci;
-                            decimal.TryParse(rateOfRow, out rateOfRowDeci);
-                            while (NumSegBack.Value != rateOfRowDeci)
+                            string line = sr.ReadLine();
+                            decimal segmentCount;
+                            decimal.TryParse(line, out segmentCount);
+                            while (NumSegBack.Value != segmentCount)
                             {
-                                NumSegBack.Value += (NumSegBack.Value > rateOfRowDeci ?  -1 : 1);
+                                NumSegBack.Value += (NumSegBack.Value > segmentCount ?  -1 : 1);
                             }
                             for (int i = 0; i < (int)NumSegBack.Value; i++)
                             {
@@ -769,15 +769,15 @@ namespace QuadrupedSimulator
                         {
                             // The lines after the tables must appear in the same order that the save
                             // handler writes them.
-                            string rateOfRow = sr.ReadLine();
-                            var parts = rateOfRow.Split(' ');
+                            string line = sr.ReadLine();
+                            var parts = line.Split(' ');
                             txtCPGmu.Text = parts[0];
                             txtCPGWswing.Text = parts[1];
                             txtCPGWstance2Wswing.Text = parts[2];
 
 
-                            rateOfRow = sr.ReadLine();
-                            parts = rateOfRow.Split(' ');
+                            line = sr.ReadLine();
+                            parts = line.Split(' ');
                             txtCPGb.Text = parts[0];
                             txtCPGF.Text = parts[1];
                             txtCPGAlpha.Text = parts[2];
@@ -785,14 +785,14 @@ namespace QuadrupedSimulator
                             txtCPGPgain.Text = parts[4];
 
                         
-                            rateOfRow = sr.ReadLine();
-                            txtEnvG.Text = rateOfRow;
-                            rateOfRow = sr.ReadLine();
-                            txtDamping.Text = rateOfRow;
+                            line = sr.ReadLine();
+                            txtEnvG.Text = line;
+                            line = sr.ReadLine();
+                            txtDamping.Text = line;
                         
 
-                            rateOfRow = sr.ReadLine();
-                            parts = rateOfRow.Split(' ');
+                            line = sr.ReadLine();
+                            parts = line.Split(' ');
                             txtEnvMue.Text  = parts[0];
                             txtEnvMue2.Text = parts[1];
                             txtEnverp.Text  = parts[2];
