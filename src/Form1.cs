@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using System.Linq;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -198,7 +197,7 @@ namespace QuadrupedSimulator
                     }
                     // Only μ, ω swing and the stance/swing ratio go to input.txt. The remaining
                     // oscillator gains go to setup.txt.
-                    sw.WriteLine(txtCPGmu.Text.ToString() + ' ' + txtCPGWswing.Text.ToString()+ ' ' + txtCPGWstance2Wswing.Text.ToString());
+                    sw.WriteLine(txtCPGmu.Text + ' ' + txtCPGWswing.Text+ ' ' + txtCPGWstance2Wswing.Text);
                 }
             }
 
@@ -428,7 +427,7 @@ namespace QuadrupedSimulator
             int plotRows = 4;
             // The time axis is the sample index, not seconds, and its length comes from the CPG
             // file alone. For example, 500 CPG lines give the values 0 to 499.
-            double[] time = new double[F_CPG.Count()];
+            double[] time = new double[F_CPG.Count];
             for (int i = 0; i < time.Length; i++)
                 time[i] = i;
 
@@ -449,7 +448,7 @@ namespace QuadrupedSimulator
                         // The width fills the working area to the right of the form, minus a 20 px
                         // margin.
                         FrontTrajectoryPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
-                        FrontTrajectoryPlot.ShowTime("Front Leg", time, F_CPG.ToArray<double>(), F_Real.ToArray<double>(), "CPG", "Real");
+                        FrontTrajectoryPlot.ShowTime("Front Leg", time, F_CPG.ToArray(), F_Real.ToArray(), "CPG", "Real");
                         if (ckckBxFrontTraj.Checked)
                             FrontTrajectoryPlot.Show();
                         else
@@ -461,7 +460,7 @@ namespace QuadrupedSimulator
                         RearTrajectoryPlot.SetTitle("Rear Leg");
                         RearTrajectoryPlot.SetPosition(Posi);
                         RearTrajectoryPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
-                        RearTrajectoryPlot.ShowTime("Rear Leg", time, R_CPG.ToArray<double>(), R_Real.ToArray<double>(), "CPG", "Real");
+                        RearTrajectoryPlot.ShowTime("Rear Leg", time, R_CPG.ToArray(), R_Real.ToArray(), "CPG", "Real");
                         if (ckckBxRearTraj.Checked)
                             RearTrajectoryPlot.Show();
                         else
@@ -476,7 +475,7 @@ namespace QuadrupedSimulator
                             GRFPlot.SetTitle("GRF");
                             GRFPlot.SetPosition(Posi);
                             GRFPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
-                            GRFPlot.ShowTime("GRF", time, F_GRF_L.ToArray<double>(), R_GRF_L.ToArray<double>(), "Front", "Rear");
+                            GRFPlot.ShowTime("GRF", time, F_GRF_L.ToArray(), R_GRF_L.ToArray(), "Front", "Rear");
                             if (ckckBxGRFLeg.Checked)
                                 GRFPlot.Show();
                             else
@@ -491,7 +490,7 @@ namespace QuadrupedSimulator
                             TanjForcePlot.SetTitle("Tangential Force");
                             TanjForcePlot.SetPosition(Posi1);
                             TanjForcePlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
-                            TanjForcePlot.ShowTime("Tangentioal Force", time, F_GRF_T.ToArray<double>(), R_GRF_T.ToArray<double>(), "Front", "Rear");
+                            TanjForcePlot.ShowTime("Tangentioal Force", time, F_GRF_T.ToArray(), R_GRF_T.ToArray(), "Front", "Rear");
                             if (chkkBxTangFprce.Checked)
                                 TanjForcePlot.Show();
                             else
@@ -507,7 +506,7 @@ namespace QuadrupedSimulator
                         CoMPositionPlot.SetTitle("Center Of Mass Position");
                         CoMPositionPlot.SetPosition(Posi);
                         CoMPositionPlot.SetSize((rect.Width - 20) - this.Width, this.Height / plotRows);
-                        CoMPositionPlot.ShowTime("Center Of Mass Position", time, COMpos.ToArray<double>(), Xpos.ToArray<double>(), Ypos.ToArray<double>(), Zpos.ToArray<double>(), "X (m)", "Y (m)", "Z (m)", "θ (rad)");
+                        CoMPositionPlot.ShowTime("Center Of Mass Position", time, COMpos.ToArray(), Xpos.ToArray(), Ypos.ToArray(), Zpos.ToArray(), "X (m)", "Y (m)", "Z (m)", "θ (rad)");
                         if (ckckBxComPos.Checked)
                             CoMPositionPlot.Show();
                         else
@@ -585,7 +584,7 @@ namespace QuadrupedSimulator
             double res;
             // This runs on every text change, so a half-typed value such as "-" or "1e" also
             // raises the warning.
-            if(!double.TryParse(txt.Text.ToString(), out res))
+            if(!double.TryParse(txt.Text, out res))
             {
                 MessageBox.Show("All of inputs should be numbers", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -687,7 +686,7 @@ namespace QuadrupedSimulator
                             sw.Write(sw.NewLine);
                         }
                     }
-                    sw.WriteLine(txtCPGmu.Text.ToString() + ' ' + txtCPGWswing.Text.ToString() + ' ' + txtCPGWstance2Wswing.Text.ToString());
+                    sw.WriteLine(txtCPGmu.Text + ' ' + txtCPGWswing.Text + ' ' + txtCPGWstance2Wswing.Text);
                     sw.WriteLine(txtCPGb.Text + ' ' + txtCPGF.Text + ' ' + txtCPGAlpha.Text + ' ' + txtCPGBeta.Text + ' ' + txtCPGPgain.Text);
                     sw.WriteLine(txtEnvG.Text);
                     sw.WriteLine(txtDamping.Text);
