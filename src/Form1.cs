@@ -285,7 +285,7 @@ namespace QuadrupedSimulator
                         txtResDistance.Text = line;
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
             }
 
 
@@ -327,7 +327,7 @@ namespace QuadrupedSimulator
                         }
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
             }
 
             // Robot angle Data
@@ -348,7 +348,7 @@ namespace QuadrupedSimulator
                         }
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
             }
 
              // GRF Front
@@ -371,7 +371,7 @@ namespace QuadrupedSimulator
                         }
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
             }
 
             // GRF Rear
@@ -392,7 +392,7 @@ namespace QuadrupedSimulator
                         }
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
             }
 
             // bodyPosition 
@@ -419,7 +419,7 @@ namespace QuadrupedSimulator
                         }
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
             }
 
 
